@@ -30,13 +30,13 @@ public class Codigo : MonoBehaviour {
         numeroMinimo = numeroAdivinado;
         numeroAdivinado = (numeroMaximo + numeroMinimo) / 2;
         textonumero.text = numeroAdivinado.ToString();
-        Debug.Log("El numero que estas pensando es: " + numeroAdivinado.ToString() + "?");
+        Debug.Log("El numero que estas pensando es: " + numeroAdivinado + "?");
     }
     public void FlechaAbajo() {
         numeroMaximo = numeroAdivinado;
         numeroAdivinado = (numeroMaximo + numeroMinimo) / 2;
         textonumero.text = numeroAdivinado.ToString();
-        Debug.Log("El numero que estas pensando es: " + numeroAdivinado.ToString() + "?");
+        Debug.Log("El numero que estas pensando es: " + numeroAdivinado + "?");
     }
     public void Ganador() {
         textonumero.text = "Win";
